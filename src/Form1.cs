@@ -584,7 +584,7 @@ namespace simple_guitar_tuner
 
 		private void Button1_Click(object sender, EventArgs e)
 		{
-			MyProject.Computer.Audio.Play("sample\\e1.wav", AudioPlayMode.BackgroundLoop);
+			MyProject.Computer.Audio.Play("sample/e1.wav", AudioPlayMode.BackgroundLoop);
 			RichTextBox1.ForeColor = Color.Red;
 			RichTextBox2.ForeColor = Color.Black;
 			RichTextBox3.ForeColor = Color.Black;
@@ -601,7 +601,7 @@ namespace simple_guitar_tuner
 
 		private void Button2_Click(object sender, EventArgs e)
 		{
-			MyProject.Computer.Audio.Play("sample\\h(b).wav", AudioPlayMode.BackgroundLoop);
+			MyProject.Computer.Audio.Play("sample/h(b).wav", AudioPlayMode.BackgroundLoop);
 			RichTextBox1.ForeColor = Color.Black;
 			RichTextBox2.ForeColor = Color.Red;
 			RichTextBox3.ForeColor = Color.Black;
@@ -618,7 +618,7 @@ namespace simple_guitar_tuner
 
 		private void Button3_Click(object sender, EventArgs e)
 		{
-			MyProject.Computer.Audio.Play("sample\\g.wav", AudioPlayMode.BackgroundLoop);
+			MyProject.Computer.Audio.Play("sample/g.wav", AudioPlayMode.BackgroundLoop);
 			RichTextBox1.ForeColor = Color.Black;
 			RichTextBox2.ForeColor = Color.Black;
 			RichTextBox3.ForeColor = Color.Red;
@@ -635,7 +635,7 @@ namespace simple_guitar_tuner
 
 		private void Button4_Click(object sender, EventArgs e)
 		{
-			MyProject.Computer.Audio.Play("sample\\d.wav", AudioPlayMode.BackgroundLoop);
+			MyProject.Computer.Audio.Play("sample/d.wav", AudioPlayMode.BackgroundLoop);
 			RichTextBox1.ForeColor = Color.Black;
 			RichTextBox2.ForeColor = Color.Black;
 			RichTextBox3.ForeColor = Color.Black;
@@ -652,7 +652,7 @@ namespace simple_guitar_tuner
 
 		private void Button5_Click(object sender, EventArgs e)
 		{
-			MyProject.Computer.Audio.Play("sample\\a.wav", AudioPlayMode.BackgroundLoop);
+			MyProject.Computer.Audio.Play("sample/a.wav", AudioPlayMode.BackgroundLoop);
 			RichTextBox1.ForeColor = Color.Black;
 			RichTextBox2.ForeColor = Color.Black;
 			RichTextBox3.ForeColor = Color.Black;
@@ -671,7 +671,7 @@ namespace simple_guitar_tuner
 		{
 			if (CheckBox1.CheckState == CheckState.Checked)
 			{
-				MyProject.Computer.Audio.Play("sample\\dropped_d.wav", AudioPlayMode.BackgroundLoop);
+				MyProject.Computer.Audio.Play("sample/dropped_d.wav", AudioPlayMode.BackgroundLoop);
 				RichTextBox1.ForeColor = Color.Black;
 				RichTextBox2.ForeColor = Color.Black;
 				RichTextBox3.ForeColor = Color.Black;
@@ -687,7 +687,7 @@ namespace simple_guitar_tuner
 			}
 			else
 			{
-				MyProject.Computer.Audio.Play("sample\\e6.wav", AudioPlayMode.BackgroundLoop);
+				MyProject.Computer.Audio.Play("sample/e6.wav", AudioPlayMode.BackgroundLoop);
 				RichTextBox1.ForeColor = Color.Black;
 				RichTextBox2.ForeColor = Color.Black;
 				RichTextBox3.ForeColor = Color.Black;

@@ -1,6 +1,12 @@
 using System;
+using System.Drawing;
+using System.IO;
+using System.Media;
+using System.Reflection;
 using System.Threading;
 using System.Windows.Forms;
+using Microsoft.VisualBasic.Devices;
+using Microsoft.VisualBasic.Devices;
 using NUnit.Framework;
 
 namespace simple_guitar_tuner.Tests
@@ -65,6 +71,66 @@ namespace simple_guitar_tuner.Tests
 		{
 			MenuItem("FileToolStripMenuItem", "ExitToolStripMenuItem").PerformClick();
 			Assert.IsTrue(form.IsDisposed);
+		}
+
+		private void AssertMarked(int marked)
+		{
+			for (int i = 1; i <= 6; i++)
+			{
+				Color expected = (i == marked) ? Color.Red : Color.Black;
+				Assert.AreEqual(expected, Find("RichTextBox" + i).ForeColor, "RichTextBox" + i);
+				Assert.AreEqual(expected, Find("Button" + i).ForeColor, "Button" + i);
+			}
+		}
+
+		// Clicks a Play button and gives back the name of the tone file that the program loaded.
+		private string Play(int button)
+		{
+			((Button)Find("Button" + button)).PerformClick();
+			Pump(300);
+			object computer = typeof(Form1).Assembly.GetType("simple_guitar_tuner.My.MyProject")
+				.GetProperty("Computer", BindingFlags.Static | BindingFlags.NonPublic).GetValue(null, null);
+			Audio audio = ((Computer)computer).Audio;
+			SoundPlayer player = (SoundPlayer)typeof(Audio)
+				.GetField("m_Player", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(audio);
+			Assert.IsTrue(player.IsLoadCompleted, player.SoundLocation + " is not loaded");
+			return Path.GetFileName(player.SoundLocation);
+		}
+
+		[Test]
+		public void EachPlayButtonLoadsItsToneAndMarksItsString()
+		{
+			string[] tones = { "e1.wav", "h(b).wav", "g.wav", "d.wav", "a.wav", "e6.wav" };
+			for (int i = 1; i <= 6; i++)
+			{
+				Assert.AreEqual(tones[i - 1], Play(i));
+				AssertMarked(i);
+			}
+		}
+
+		[Test]
+		public void StopTurnsAllBlackAndIsHarmlessWhenNothingPlays()
+		{
+			Play(3);
+			((Button)Find("Button7")).PerformClick();
+			AssertMarked(0);
+			((Button)Find("Button7")).PerformClick();
+			AssertMarked(0);
+		}
+
+		[Test]
+		public void DroppedDRetunesTheSixthString()
+		{
+			CheckBox droppedD = (CheckBox)Find("CheckBox1");
+			Play(2);
+			droppedD.Checked = true;
+			Assert.AreEqual("D", Find("RichTextBox6").Text);
+			AssertMarked(0);
+			Assert.AreEqual("dropped_d.wav", Play(6));
+			AssertMarked(6);
+			droppedD.Checked = false;
+			Assert.AreEqual("E6", Find("RichTextBox6").Text);
+			AssertMarked(0);
 		}
 	}
 }
