@@ -766,7 +766,7 @@ namespace simple_guitar_tuner
 			MyProject.Forms.Form2.Show();
 			string text = "";
 			string path = "";
-			StreamReader streamReader = MyProject.Computer.FileSystem.OpenTextFileReader(".\\credits.txt");
+			StreamReader streamReader = MyProject.Computer.FileSystem.OpenTextFileReader("./credits.txt");
 			while (!streamReader.EndOfStream)
 			{
 				path = streamReader.ReadLine();
@@ -781,7 +781,7 @@ namespace simple_guitar_tuner
 			MyProject.Forms.Form2.Show();
 			string text = "";
 			string path = "";
-			StreamReader streamReader = MyProject.Computer.FileSystem.OpenTextFileReader(".\\links.txt");
+			StreamReader streamReader = MyProject.Computer.FileSystem.OpenTextFileReader("./links.txt");
 			while (!streamReader.EndOfStream)
 			{
 				path = streamReader.ReadLine();
@@ -796,7 +796,7 @@ namespace simple_guitar_tuner
 			MyProject.Forms.Form2.Show();
 			string text = "";
 			string path = "";
-			StreamReader streamReader = MyProject.Computer.FileSystem.OpenTextFileReader(".\\license.txt");
+			StreamReader streamReader = MyProject.Computer.FileSystem.OpenTextFileReader("./license.txt");
 			while (!streamReader.EndOfStream)
 			{
 				path = streamReader.ReadLine();
@@ -811,7 +811,7 @@ namespace simple_guitar_tuner
 			MyProject.Forms.Form2.Show();
 			string text = "";
 			string path = "";
-			StreamReader streamReader = MyProject.Computer.FileSystem.OpenTextFileReader(".\\readme.txt");
+			StreamReader streamReader = MyProject.Computer.FileSystem.OpenTextFileReader("./readme.txt");
 			while (!streamReader.EndOfStream)
 			{
 				path = streamReader.ReadLine();
@@ -826,7 +826,7 @@ namespace simple_guitar_tuner
 			MyProject.Forms.Form2.Show();
 			string text = "";
 			string path = "";
-			StreamReader streamReader = MyProject.Computer.FileSystem.OpenTextFileReader(".\\about.txt");
+			StreamReader streamReader = MyProject.Computer.FileSystem.OpenTextFileReader("./about.txt");
 			while (!streamReader.EndOfStream)
 			{
 				path = streamReader.ReadLine();

@@ -132,5 +132,25 @@ namespace simple_guitar_tuner.Tests
 			Assert.AreEqual("E6", Find("RichTextBox6").Text);
 			AssertMarked(0);
 		}
+
+		private Form ShowAbout(string item, string file)
+		{
+			MenuItem("AboutToolStripMenuItem", item).PerformClick();
+			Form textWindow = Application.OpenForms["Form2"];
+			Assert.IsTrue(textWindow.Visible);
+			string expected = string.Join("\r\n", File.ReadAllLines(file)) + "\r\n";
+			Assert.AreEqual(expected, textWindow.Controls["TextBox1"].Text);
+			return textWindow;
+		}
+
+		[Test]
+		public void AboutItemsShowTheirTextAgainAfterTheWindowIsClosed()
+		{
+			Form first = ShowAbout("CreditsToolStripMenuItem", "credits.txt");
+			first.Close();
+			Form second = ShowAbout("LinksToolStripMenuItem", "links.txt");
+			Assert.AreNotSame(first, second);
+			second.Close();
+		}
 	}
 }
