@@ -6,7 +6,6 @@ using System.Reflection;
 using System.Threading;
 using System.Windows.Forms;
 using Microsoft.VisualBasic.Devices;
-using Microsoft.VisualBasic.Devices;
 using NUnit.Framework;
 
 namespace simple_guitar_tuner.Tests
