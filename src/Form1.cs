@@ -752,8 +752,7 @@ namespace simple_guitar_tuner
 
 		private void Label1_TextChanged(object sender, EventArgs e)
 		{
-			DateTime dateTime = DateAndTime.Today;
-			Label1.Text = Conversions.ToString(dateTime);
+			Label1.Text = Conversions.ToString(DateAndTime.Today);
 		}
 
 		private void ExitToolStripMenuItem_Click(object sender, EventArgs e)
