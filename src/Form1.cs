@@ -764,12 +764,12 @@ namespace simple_guitar_tuner
 		{
 			MyProject.Forms.Form2.Show();
 			string text = "";
-			string path = "";
+			string line = "";
 			StreamReader streamReader = MyProject.Computer.FileSystem.OpenTextFileReader("./credits.txt");
 			while (!streamReader.EndOfStream)
 			{
-				path = streamReader.ReadLine();
-				text = text + path + "\r\n";
+				line = streamReader.ReadLine();
+				text = text + line + "\r\n";
 			}
 			MyProject.Forms.Form2.TextBox1.Text = text;
 			streamReader.Close();
@@ -779,12 +779,12 @@ namespace simple_guitar_tuner
 		{
 			MyProject.Forms.Form2.Show();
 			string text = "";
-			string path = "";
+			string line = "";
 			StreamReader streamReader = MyProject.Computer.FileSystem.OpenTextFileReader("./links.txt");
 			while (!streamReader.EndOfStream)
 			{
-				path = streamReader.ReadLine();
-				text = text + path + "\r\n";
+				line = streamReader.ReadLine();
+				text = text + line + "\r\n";
 			}
 			MyProject.Forms.Form2.TextBox1.Text = text;
 			streamReader.Close();
@@ -794,12 +794,12 @@ namespace simple_guitar_tuner
 		{
 			MyProject.Forms.Form2.Show();
 			string text = "";
-			string path = "";
+			string line = "";
 			StreamReader streamReader = MyProject.Computer.FileSystem.OpenTextFileReader("./license.txt");
 			while (!streamReader.EndOfStream)
 			{
-				path = streamReader.ReadLine();
-				text = text + path + "\r\n";
+				line = streamReader.ReadLine();
+				text = text + line + "\r\n";
 			}
 			MyProject.Forms.Form2.TextBox1.Text = text;
 			streamReader.Close();
@@ -809,12 +809,12 @@ namespace simple_guitar_tuner
 		{
 			MyProject.Forms.Form2.Show();
 			string text = "";
-			string path = "";
+			string line = "";
 			StreamReader streamReader = MyProject.Computer.FileSystem.OpenTextFileReader("./readme.txt");
 			while (!streamReader.EndOfStream)
 			{
-				path = streamReader.ReadLine();
-				text = text + path + "\r\n";
+				line = streamReader.ReadLine();
+				text = text + line + "\r\n";
 			}
 			MyProject.Forms.Form2.TextBox1.Text = text;
 			streamReader.Close();
@@ -824,12 +824,12 @@ namespace simple_guitar_tuner
 		{
 			MyProject.Forms.Form2.Show();
 			string text = "";
-			string path = "";
+			string line = "";
 			StreamReader streamReader = MyProject.Computer.FileSystem.OpenTextFileReader("./about.txt");
 			while (!streamReader.EndOfStream)
 			{
-				path = streamReader.ReadLine();
-				text = text + path + "\r\n";
+				line = streamReader.ReadLine();
+				text = text + line + "\r\n";
 			}
 			MyProject.Forms.Form2.TextBox1.Text = text;
 			streamReader.Close();
