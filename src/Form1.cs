@@ -837,9 +837,7 @@ namespace simple_guitar_tuner
 
 		private void CheckBox1_CheckedChanged(object sender, EventArgs e)
 		{
-			bool condition;
-			condition = ((CheckBox1.CheckState == CheckState.Checked) ? true : false);
-			if (condition)
+			if (CheckBox1.CheckState == CheckState.Checked)
 			{
 				RichTextBox6.Text = "D";
 				MyProject.Computer.Audio.Stop();
@@ -856,8 +854,7 @@ namespace simple_guitar_tuner
 				Button5.ForeColor = Color.Black;
 				Button6.ForeColor = Color.Black;
 			}
-			condition = ((CheckBox1.CheckState == CheckState.Unchecked) ? true : false);
-			if (condition)
+			if (CheckBox1.CheckState == CheckState.Unchecked)
 			{
 				RichTextBox6.Text = "E6";
 				MyProject.Computer.Audio.Stop();
