@@ -858,7 +858,6 @@ namespace simple_guitar_tuner
 			{
 				RichTextBox6.Text = "E6";
 				MyProject.Computer.Audio.Stop();
-				MyProject.Computer.Audio.Stop();
 				RichTextBox1.ForeColor = Color.Black;
 				RichTextBox2.ForeColor = Color.Black;
 				RichTextBox3.ForeColor = Color.Black;
