@@ -113,15 +113,15 @@ namespace simple_guitar_tuner
 			[DebuggerNonUserCode]
 			set
 			{
-				EventHandler value2 = Button1_Click;
+				EventHandler clickHandler = Button1_Click;
 				if (_Button1 != null)
 				{
-					_Button1.Click -= value2;
+					_Button1.Click -= clickHandler;
 				}
 				_Button1 = value;
 				if (_Button1 != null)
 				{
-					_Button1.Click += value2;
+					_Button1.Click += clickHandler;
 				}
 			}
 		}
@@ -137,15 +137,15 @@ namespace simple_guitar_tuner
 			[DebuggerNonUserCode]
 			set
 			{
-				EventHandler value2 = Button4_Click;
+				EventHandler clickHandler = Button4_Click;
 				if (_Button4 != null)
 				{
-					_Button4.Click -= value2;
+					_Button4.Click -= clickHandler;
 				}
 				_Button4 = value;
 				if (_Button4 != null)
 				{
-					_Button4.Click += value2;
+					_Button4.Click += clickHandler;
 				}
 			}
 		}
@@ -161,15 +161,15 @@ namespace simple_guitar_tuner
 			[DebuggerNonUserCode]
 			set
 			{
-				EventHandler value2 = Button3_Click;
+				EventHandler clickHandler = Button3_Click;
 				if (_Button3 != null)
 				{
-					_Button3.Click -= value2;
+					_Button3.Click -= clickHandler;
 				}
 				_Button3 = value;
 				if (_Button3 != null)
 				{
-					_Button3.Click += value2;
+					_Button3.Click += clickHandler;
 				}
 			}
 		}
@@ -185,15 +185,15 @@ namespace simple_guitar_tuner
 			[DebuggerNonUserCode]
 			set
 			{
-				EventHandler value2 = Button2_Click;
+				EventHandler clickHandler = Button2_Click;
 				if (_Button2 != null)
 				{
-					_Button2.Click -= value2;
+					_Button2.Click -= clickHandler;
 				}
 				_Button2 = value;
 				if (_Button2 != null)
 				{
-					_Button2.Click += value2;
+					_Button2.Click += clickHandler;
 				}
 			}
 		}
@@ -209,15 +209,15 @@ namespace simple_guitar_tuner
 			[DebuggerNonUserCode]
 			set
 			{
-				EventHandler value2 = Button5_Click;
+				EventHandler clickHandler = Button5_Click;
 				if (_Button5 != null)
 				{
-					_Button5.Click -= value2;
+					_Button5.Click -= clickHandler;
 				}
 				_Button5 = value;
 				if (_Button5 != null)
 				{
-					_Button5.Click += value2;
+					_Button5.Click += clickHandler;
 				}
 			}
 		}
@@ -233,15 +233,15 @@ namespace simple_guitar_tuner
 			[DebuggerNonUserCode]
 			set
 			{
-				EventHandler value2 = Button6_Click;
+				EventHandler clickHandler = Button6_Click;
 				if (_Button6 != null)
 				{
-					_Button6.Click -= value2;
+					_Button6.Click -= clickHandler;
 				}
 				_Button6 = value;
 				if (_Button6 != null)
 				{
-					_Button6.Click += value2;
+					_Button6.Click += clickHandler;
 				}
 			}
 		}
@@ -257,21 +257,21 @@ namespace simple_guitar_tuner
 			[DebuggerNonUserCode]
 			set
 			{
-				EventHandler value2 = Button7_Click;
-				MouseEventHandler value3 = Button7_MouseUp;
-				MouseEventHandler value4 = Button7_MouseDown;
+				EventHandler clickHandler = Button7_Click;
+				MouseEventHandler mouseUpHandler = Button7_MouseUp;
+				MouseEventHandler mouseDownHandler = Button7_MouseDown;
 				if (_Button7 != null)
 				{
-					_Button7.Click -= value2;
-					_Button7.MouseUp -= value3;
-					_Button7.MouseDown -= value4;
+					_Button7.Click -= clickHandler;
+					_Button7.MouseUp -= mouseUpHandler;
+					_Button7.MouseDown -= mouseDownHandler;
 				}
 				_Button7 = value;
 				if (_Button7 != null)
 				{
-					_Button7.Click += value2;
-					_Button7.MouseUp += value3;
-					_Button7.MouseDown += value4;
+					_Button7.Click += clickHandler;
+					_Button7.MouseUp += mouseUpHandler;
+					_Button7.MouseDown += mouseDownHandler;
 				}
 			}
 		}
@@ -302,15 +302,15 @@ namespace simple_guitar_tuner
 			[DebuggerNonUserCode]
 			set
 			{
-				EventHandler value2 = Timer1_Tick;
+				EventHandler tickHandler = Timer1_Tick;
 				if (_Timer1 != null)
 				{
-					_Timer1.Tick -= value2;
+					_Timer1.Tick -= tickHandler;
 				}
 				_Timer1 = value;
 				if (_Timer1 != null)
 				{
-					_Timer1.Tick += value2;
+					_Timer1.Tick += tickHandler;
 				}
 			}
 		}
@@ -326,21 +326,21 @@ namespace simple_guitar_tuner
 			[DebuggerNonUserCode]
 			set
 			{
-				EventHandler value2 = Button8_Click;
-				MouseEventHandler value3 = Button8_MouseUp;
-				MouseEventHandler value4 = Button8_MouseDown;
+				EventHandler clickHandler = Button8_Click;
+				MouseEventHandler mouseUpHandler = Button8_MouseUp;
+				MouseEventHandler mouseDownHandler = Button8_MouseDown;
 				if (_Button8 != null)
 				{
-					_Button8.Click -= value2;
-					_Button8.MouseUp -= value3;
-					_Button8.MouseDown -= value4;
+					_Button8.Click -= clickHandler;
+					_Button8.MouseUp -= mouseUpHandler;
+					_Button8.MouseDown -= mouseDownHandler;
 				}
 				_Button8 = value;
 				if (_Button8 != null)
 				{
-					_Button8.Click += value2;
-					_Button8.MouseUp += value3;
-					_Button8.MouseDown += value4;
+					_Button8.Click += clickHandler;
+					_Button8.MouseUp += mouseUpHandler;
+					_Button8.MouseDown += mouseDownHandler;
 				}
 			}
 		}
@@ -356,15 +356,15 @@ namespace simple_guitar_tuner
 			[DebuggerNonUserCode]
 			set
 			{
-				EventHandler value2 = Label1_TextChanged;
+				EventHandler textChangedHandler = Label1_TextChanged;
 				if (_Label1 != null)
 				{
-					_Label1.TextChanged -= value2;
+					_Label1.TextChanged -= textChangedHandler;
 				}
 				_Label1 = value;
 				if (_Label1 != null)
 				{
-					_Label1.TextChanged += value2;
+					_Label1.TextChanged += textChangedHandler;
 				}
 			}
 		}
@@ -410,15 +410,15 @@ namespace simple_guitar_tuner
 			[DebuggerNonUserCode]
 			set
 			{
-				EventHandler value2 = ExitToolStripMenuItem_Click;
+				EventHandler clickHandler = ExitToolStripMenuItem_Click;
 				if (_ExitToolStripMenuItem != null)
 				{
-					_ExitToolStripMenuItem.Click -= value2;
+					_ExitToolStripMenuItem.Click -= clickHandler;
 				}
 				_ExitToolStripMenuItem = value;
 				if (_ExitToolStripMenuItem != null)
 				{
-					_ExitToolStripMenuItem.Click += value2;
+					_ExitToolStripMenuItem.Click += clickHandler;
 				}
 			}
 		}
@@ -449,15 +449,15 @@ namespace simple_guitar_tuner
 			[DebuggerNonUserCode]
 			set
 			{
-				EventHandler value2 = CreditsToolStripMenuItem_Click;
+				EventHandler clickHandler = CreditsToolStripMenuItem_Click;
 				if (_CreditsToolStripMenuItem != null)
 				{
-					_CreditsToolStripMenuItem.Click -= value2;
+					_CreditsToolStripMenuItem.Click -= clickHandler;
 				}
 				_CreditsToolStripMenuItem = value;
 				if (_CreditsToolStripMenuItem != null)
 				{
-					_CreditsToolStripMenuItem.Click += value2;
+					_CreditsToolStripMenuItem.Click += clickHandler;
 				}
 			}
 		}
@@ -473,15 +473,15 @@ namespace simple_guitar_tuner
 			[DebuggerNonUserCode]
 			set
 			{
-				EventHandler value2 = LinksToolStripMenuItem_Click;
+				EventHandler clickHandler = LinksToolStripMenuItem_Click;
 				if (_LinksToolStripMenuItem != null)
 				{
-					_LinksToolStripMenuItem.Click -= value2;
+					_LinksToolStripMenuItem.Click -= clickHandler;
 				}
 				_LinksToolStripMenuItem = value;
 				if (_LinksToolStripMenuItem != null)
 				{
-					_LinksToolStripMenuItem.Click += value2;
+					_LinksToolStripMenuItem.Click += clickHandler;
 				}
 			}
 		}
@@ -497,15 +497,15 @@ namespace simple_guitar_tuner
 			[DebuggerNonUserCode]
 			set
 			{
-				EventHandler value2 = LicenseToolStripMenuItem_Click;
+				EventHandler clickHandler = LicenseToolStripMenuItem_Click;
 				if (_LicenseToolStripMenuItem != null)
 				{
-					_LicenseToolStripMenuItem.Click -= value2;
+					_LicenseToolStripMenuItem.Click -= clickHandler;
 				}
 				_LicenseToolStripMenuItem = value;
 				if (_LicenseToolStripMenuItem != null)
 				{
-					_LicenseToolStripMenuItem.Click += value2;
+					_LicenseToolStripMenuItem.Click += clickHandler;
 				}
 			}
 		}
@@ -521,15 +521,15 @@ namespace simple_guitar_tuner
 			[DebuggerNonUserCode]
 			set
 			{
-				EventHandler value2 = AboutToolStripMenuItem1_Click;
+				EventHandler clickHandler = AboutToolStripMenuItem1_Click;
 				if (_AboutToolStripMenuItem1 != null)
 				{
-					_AboutToolStripMenuItem1.Click -= value2;
+					_AboutToolStripMenuItem1.Click -= clickHandler;
 				}
 				_AboutToolStripMenuItem1 = value;
 				if (_AboutToolStripMenuItem1 != null)
 				{
-					_AboutToolStripMenuItem1.Click += value2;
+					_AboutToolStripMenuItem1.Click += clickHandler;
 				}
 			}
 		}
@@ -545,15 +545,15 @@ namespace simple_guitar_tuner
 			[DebuggerNonUserCode]
 			set
 			{
-				EventHandler value2 = ReadMeToolStripMenuItem_Click;
+				EventHandler clickHandler = ReadMeToolStripMenuItem_Click;
 				if (_ReadMeToolStripMenuItem != null)
 				{
-					_ReadMeToolStripMenuItem.Click -= value2;
+					_ReadMeToolStripMenuItem.Click -= clickHandler;
 				}
 				_ReadMeToolStripMenuItem = value;
 				if (_ReadMeToolStripMenuItem != null)
 				{
-					_ReadMeToolStripMenuItem.Click += value2;
+					_ReadMeToolStripMenuItem.Click += clickHandler;
 				}
 			}
 		}
@@ -569,15 +569,15 @@ namespace simple_guitar_tuner
 			[DebuggerNonUserCode]
 			set
 			{
-				EventHandler value2 = CheckBox1_CheckedChanged;
+				EventHandler checkedChangedHandler = CheckBox1_CheckedChanged;
 				if (_CheckBox1 != null)
 				{
-					_CheckBox1.CheckedChanged -= value2;
+					_CheckBox1.CheckedChanged -= checkedChangedHandler;
 				}
 				_CheckBox1 = value;
 				if (_CheckBox1 != null)
 				{
-					_CheckBox1.CheckedChanged += value2;
+					_CheckBox1.CheckedChanged += checkedChangedHandler;
 				}
 			}
 		}
